@@ -1,0 +1,20 @@
+using Zalvotia.Ics.Production.Enums;
+using System;
+using Volo.Abp.ObjectExtending;
+
+namespace Zalvotia.Ics.Production.Inspections.Dtos
+{
+    [Serializable]
+    public class CreateProductionInspectionBindingDto
+    {
+        /// <summary>
+        /// ComponentId ties the binding inspection record to one component. RecordTime is supplied
+        /// by the client rather than taken from the audit time.
+        /// </summary>
+        public virtual Guid ComponentId { get; set; }
+        public virtual DateTime RecordTime { get; set; }
+        public virtual string Position { get; set; }
+        public virtual ProductionInspectionState State { get; set; }
+        public virtual string Remark { get; set; }
+    }
+}
