@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.Production.Enums;
+
+public enum ProductionOrderState
+{
+}
