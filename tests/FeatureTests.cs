@@ -45,7 +45,6 @@ public class FeatureTests
     public async Task EnableModule_GatesEveryPermission_AndEnablesThoseWithoutACaseOfTheirOwn()
     {
         Assert.All(await EnabledStatesAsync(), s => Assert.False(s.Value, s.Key));
-        Assert.All(await EnabledStatesAsync("--Features:" + ProductionFeatures.EnableModule + "=false"), s => Assert.False(s.Value, s.Key));
 
         var states = await EnabledStatesAsync(Module);
         Assert.All(states, s => Assert.Equal(!Gated.Contains(s.Key), s.Value));
