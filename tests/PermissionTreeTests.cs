@@ -28,6 +28,7 @@ public class PermissionTreeTests
             Assert.Equal(MultiTenancySides.Both, p.MultiTenancySide);
             Assert.Equal(typeof(ProductionResource), Assert.IsType<LocalizableString>(p.DisplayName).ResourceType);
         });
+        Assert.Equal("Permission:SteamCuringEnd", ((LocalizableString)permissions.Single(p => p.Name == "Production.SteamCurings.End").DisplayName).Name);
         Assert.Throws<AbpException>(() => manager.GetGroup("Undefined"));
     }
 }

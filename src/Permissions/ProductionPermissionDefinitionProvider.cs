@@ -172,9 +172,7 @@ public class ProductionPermissionDefinitionProvider : PermissionDefinitionProvid
         //Steam Curing
         var steam = myGroup.AddPermission("Production.SteamCurings", L("Permission:SteamCurings"), multiTenancySides: MultiTenancySides.Both);
         steam.AddChild("Production.SteamCurings.Start", L("Permission:SteamCuringStart"), multiTenancySides: MultiTenancySides.Both);
-        // This uses the same display key as the parent, so End shows the parent's label, not one
-        // of its own.
-        steam.AddChild("Production.SteamCurings.End", L("Permission:SteamCurings"), multiTenancySides: MultiTenancySides.Both);
+        steam.AddChild("Production.SteamCurings.End", L("Permission:SteamCuringEnd"), multiTenancySides: MultiTenancySides.Both);
 
         //Inbound
         var inStorageAsInbound = myGroup.AddPermission("Production.InStorage", L("Permission:ComponentInStorage"), multiTenancySides: MultiTenancySides.Both);
