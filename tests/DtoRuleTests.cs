@@ -14,9 +14,10 @@ public class DtoRuleTests
     [Theory]
     [InlineData(null, 0)]
     [InlineData(3, 3)]
-    public void InStorageTimeout_CountsWholeDaysSinceInStorage(int? daysAgo, int expected)
+    [InlineData(1, 1, 15)]
+    public void InStorageTimeout_CountsWholeDaysSinceInStorage(int? daysAgo, int expected, int hour = 0)
     {
-        var dto = new ProductionComponentDto { InStorageTime = daysAgo.HasValue ? DateTime.Today.AddDays(-daysAgo.Value) : null };
+        var dto = new ProductionComponentDto { InStorageTime = daysAgo.HasValue ? DateTime.Today.AddDays(-daysAgo.Value).AddHours(hour) : null };
         Assert.Equal(expected, dto.InStorageTimeout);
     }
 

@@ -74,7 +74,7 @@ namespace Zalvotia.Ics.Production.Components.Dtos
             {
                 if (!InStorageTime.HasValue) return 0;
                 else
-                    return Convert.ToInt32((DateTime.Today - InStorageTime.Value).TotalDays);
+                    return Convert.ToInt32((DateTime.Today - InStorageTime.Value.Date).TotalDays);
             }
         }
         #endregion
