@@ -25,12 +25,12 @@ public class ProductionPermissionDefinitionProvider : PermissionDefinitionProvid
         // Unlike the other checkers, this one compares the plan-mode setting with the value 1
         // rather than reading an on/off flag, so line plans appear only in that mode.
         var planMode = new ProductionPlanModeEnableStateChecker("Ics.Production.PlanMode", 1);
-        var planModWeekMonth = new ProductionEnableStateChecker("Ics.Production.EnableMonthlyWeeklyPlan");
+        var enableMonthlyWeeklyPlan = new ProductionEnableStateChecker("Ics.Production.EnableMonthlyWeeklyPlan");
         var enableInspectionRMQM = new ProductionEnableStateChecker("Ics.Production.EnableInspectionRMQM");
         var enableSteamCuring = new ProductionEnableStateChecker("Ics.Production.EnableSteamCuring");
         var enableOutStoragePlan = new ProductionEnableStateChecker("Ics.Production.EnableOutStoragePlan");
         var enableGantryInStorage = new ProductionEnableStateChecker("Ics.Production.EnableGantryInStorage");
-        var EnablePouringOrderQuality = new ProductionEnableStateChecker("Ics.Production.EnablePouringOrderQuality");
+        var enablePouringOrderQuality = new ProductionEnableStateChecker("Ics.Production.EnablePouringOrderQuality");
 
         // GetGroup fails if the group was not defined, which is why this step runs in PostDefine
         // and not in Define.
@@ -56,7 +56,7 @@ public class ProductionPermissionDefinitionProvider : PermissionDefinitionProvid
                 case "Production.WeeklyPlan.Create":
                 case "Production.WeeklyPlan.Update":
                 case "Production.WeeklyPlan.Delete":
-                    permission.StateCheckers.Add(planModWeekMonth);
+                    permission.StateCheckers.Add(enableMonthlyWeeklyPlan);
                     break;
                 case "Production.ProductionLinePlan":
                 case "Production.ProductionLinePlan.Create":
@@ -88,7 +88,7 @@ public class ProductionPermissionDefinitionProvider : PermissionDefinitionProvid
                 // The quality pouring-order right is gated, but the security one defined next to
                 // it is not.
                 case "Production.ProductionPouringOrderRecordQuality":
-                    permission.StateCheckers.Add(EnablePouringOrderQuality);
+                    permission.StateCheckers.Add(enablePouringOrderQuality);
                     break;
             }
         }
@@ -175,16 +175,16 @@ public class ProductionPermissionDefinitionProvider : PermissionDefinitionProvid
         steam.AddChild("Production.SteamCurings.End", L("Permission:SteamCuringEnd"), multiTenancySides: MultiTenancySides.Both);
 
         //Inbound
-        var inStorageAsInbound = myGroup.AddPermission("Production.InStorage", L("Permission:ComponentInStorage"), multiTenancySides: MultiTenancySides.Both);
-        inStorageAsInbound.AddChild("Production.InStorage.Create", L("Permission:Create"), multiTenancySides: MultiTenancySides.Both);
+        var inStoragePermission = myGroup.AddPermission("Production.InStorage", L("Permission:ComponentInStorage"), multiTenancySides: MultiTenancySides.Both);
+        inStoragePermission.AddChild("Production.InStorage.Create", L("Permission:Create"), multiTenancySides: MultiTenancySides.Both);
 
         //Exit标记扫码
-        var outStoragePlanAsInbound = myGroup.AddPermission("Production.OutStoragePlan", L("Permission:ComponentOutStoragePlan"), multiTenancySides: MultiTenancySides.Both);
-        outStoragePlanAsInbound.AddChild("Production.OutStoragePlan.Create", L("Permission:Create"), multiTenancySides: MultiTenancySides.Both);
+        var outStoragePlanPermission = myGroup.AddPermission("Production.OutStoragePlan", L("Permission:ComponentOutStoragePlan"), multiTenancySides: MultiTenancySides.Both);
+        outStoragePlanPermission.AddChild("Production.OutStoragePlan.Create", L("Permission:Create"), multiTenancySides: MultiTenancySides.Both);
 
         //Exit
-        var outStorageAsInbound = myGroup.AddPermission("Production.OutStorage", L("Permission:ComponentOutStorage"), multiTenancySides: MultiTenancySides.Both);
-        outStorageAsInbound.AddChild("Production.OutStorage.Create", L("Permission:Create"), multiTenancySides: MultiTenancySides.Both);
+        var outStoragePermission = myGroup.AddPermission("Production.OutStorage", L("Permission:ComponentOutStorage"), multiTenancySides: MultiTenancySides.Both);
+        outStoragePermission.AddChild("Production.OutStorage.Create", L("Permission:Create"), multiTenancySides: MultiTenancySides.Both);
 
         //Pad
         var productionPadPermission = myGroup.AddPermission("Production.ProductionPad", L("Permission:ProductionPad"), multiTenancySides: MultiTenancySides.Both);
