@@ -20,13 +20,13 @@ namespace Zalvotia.Ics.Production.Features
             productionGroup.AddFeature("Ics.Production.EnableModule", false.ToString(), L("Feature:EnableModule"), L("Feature:EnableModuleDescription"), new ToggleStringValueType());
             // PlanMode is kept as a free-text number, not a toggle, so it can hold more than two
             // values.
-            productionGroup.AddFeature("Ics.Production.PlanMode", (0).ToString(), L("Feature:PlanMode"), L("Feature:PlanModeDescription"), new FreeTextStringValueType());
+            productionGroup.AddFeature("Ics.Production.PlanMode", 0.ToString(), L("Feature:PlanMode"), L("Feature:PlanModeDescription"), new FreeTextStringValueType());
             productionGroup.AddFeature("Ics.Production.EnableMonthlyWeeklyPlan", false.ToString(), L("Feature:EnableMonthlyWeeklyPlan"), L("Feature:EnableMonthlyWeeklyPlanDescription"), new ToggleStringValueType());
             productionGroup.AddFeature("Ics.Production.EnableInspectionRMQM", false.ToString(), L("Feature:EnableInspectionRMQM"), L("Feature:EnableInspectionRMQMDescription"), new ToggleStringValueType());
             productionGroup.AddFeature("Ics.Production.EnableSteamCuring", false.ToString(), L("Feature:EnableSteamCuring"), L("Feature:EnableSteamCuringDescription"), new ToggleStringValueType());
             // Despite the Enable prefix, EnableInStorageMode is a free-text mode value with
             // default "0", not a true/false toggle.
-            productionGroup.AddFeature("Ics.Production.EnableInStorageMode", (0).ToString(), L("Feature:EnableInStorageMode"), L("Feature:EnableInStorageModeDescription"), new FreeTextStringValueType());
+            productionGroup.AddFeature("Ics.Production.EnableInStorageMode", 0.ToString(), L("Feature:EnableInStorageMode"), L("Feature:EnableInStorageModeDescription"), new FreeTextStringValueType());
             productionGroup.AddFeature("Ics.Production.EnableOutStoragePlan", false.ToString(), L("Feature:EnableOutStoragePlan"), L("Feature:EnableOutStoragePlanDescription"), new ToggleStringValueType());
             productionGroup.AddFeature("Ics.Production.EnableGantryInStorage", false.ToString(), L("Feature:EnableGantryInStorage"), L("Feature:EnableGantryInStorageDescription"), new ToggleStringValueType());
             productionGroup.AddFeature("Ics.Production.EnablePouringOrderQuality", false.ToString(), L("Feature:EnablePouringOrderQuality"), L("Feature:EnablePouringOrderQualityDescription"), new ToggleStringValueType());
